@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public class loadi1 : MonoBehaviour
+{
+	public bool secd1 = false;
+
+	public virtual IEnumerator Start()
+	{
+		// Scaled time: a zero timeScale stalls the switch to the map.
+		yield return new WaitForSeconds((float) 5);
+		secd1 = true;
+	}
+
+	public virtual void Update()
+	{
+		if (secd1 == true) { Application.LoadLevel("haritas 1"); }
+	}
+
+	public virtual void Main() {}
+}
