@@ -9,8 +9,7 @@ public class loadi1 : MonoBehaviour
 
 	public virtual IEnumerator Start()
 	{
-		// Scaled time: a zero timeScale stalls the switch to the map.
-		yield return new WaitForSeconds((float) 5);
+		yield return new WaitForSecondsRealtime((float) 5);
 		secd1 = true;
 	}
 
