@@ -13,7 +13,7 @@ public class kameradeis : MonoBehaviour
 	public virtual void Start()
 	{
 		// Restores normal speed in case an earlier scene left time paused.
-		Time.timeScale = (float) 1;
+		Time.timeScale = 1;
 		but1.SetActive(false);
 		but2.SetActive(false);
 		selecs.SetActive(false);

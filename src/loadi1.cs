@@ -9,7 +9,7 @@ public class loadi1 : MonoBehaviour
 
 	public virtual IEnumerator Start()
 	{
-		yield return new WaitForSecondsRealtime((float) 5);
+		yield return new WaitForSecondsRealtime(5);
 		secd1 = true;
 	}
 
