@@ -15,7 +15,7 @@ public class loadi1 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (secd1 == true) { Application.LoadLevel("haritas 1"); }
+		if (secd1) { Application.LoadLevel("haritas 1"); }
 	}
 
 	public virtual void Main() {}
